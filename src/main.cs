@@ -193,6 +193,7 @@ namespace Rise_of_the_Dark
                     {
                         if (level == 1)
                         {
+                            win = false;
                             BackgroundImage = Resources.Level_1;
                             BackgroundImageLayout = ImageLayout.Stretch;
 
@@ -218,8 +219,8 @@ namespace Rise_of_the_Dark
                             spielstart = false;
                             levelchange = false;
                         }
-                        // The later levels clear `win`, which the previous level's win branch set
-                        // to freeze frames_tick.
+                        // Every level's set-up clears `win`, which a win branch set to freeze
+                        // frames_tick.
                         if (level == 2 && shown == false)
                         { win = false; 
                             BackgroundImage = Resources.Level_2;
