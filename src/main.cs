@@ -496,11 +496,11 @@ namespace Rise_of_the_Dark
                                 // "savefile" is relative to the working directory. Append mode
                                 // creates it on first use. One line per finished level in the form
                                 // name/level/min/sec/gametime, which showhighsore splits on '/' in
-                                // exactly this order.
+                                // exactly this order, so '/' is taken out of the name.
                                 FileStream savefile = new FileStream("savefile", FileMode.Append, FileAccess.Write);
                                 StreamWriter savefilew = new StreamWriter(savefile);
 
-                                savefilew.WriteLine(nam + "/" + level + "/" + min + "/" + sec + "/" + gametime);
+                                savefilew.WriteLine(nam.Replace("/", "") + "/" + level + "/" + min + "/" + sec + "/" + gametime);
 
                                 savefilew.Close();
                                 savefile.Close();
@@ -582,7 +582,7 @@ namespace Rise_of_the_Dark
                                 FileStream savefile = new FileStream("savefile", FileMode.Append, FileAccess.Write);
                                 StreamWriter savefilew = new StreamWriter(savefile);
 
-                                savefilew.WriteLine(nam + "/" + level + "/" + min + "/" + sec + "/" + gametime);
+                                savefilew.WriteLine(nam.Replace("/", "") + "/" + level + "/" + min + "/" + sec + "/" + gametime);
 
                                 savefilew.Close();
                                 savefile.Close();
@@ -650,7 +650,7 @@ namespace Rise_of_the_Dark
                                FileStream savefile = new FileStream("savefile", FileMode.Append, FileAccess.Write);
                                StreamWriter savefilew = new StreamWriter(savefile);
 
-                               savefilew.WriteLine(nam + "/" + level + "/" + min + "/" + sec + "/" + gametime);
+                               savefilew.WriteLine(nam.Replace("/", "") + "/" + level + "/" + min + "/" + sec + "/" + gametime);
 
                                savefilew.Close();
                                savefile.Close();
@@ -729,7 +729,7 @@ namespace Rise_of_the_Dark
                                 FileStream savefile = new FileStream("savefile", FileMode.Append, FileAccess.Write);
                                 StreamWriter savefilew = new StreamWriter(savefile);
 
-                                savefilew.WriteLine(nam + "/" + level + "/" + min + "/" + sec + "/" + gametime);
+                                savefilew.WriteLine(nam.Replace("/", "") + "/" + level + "/" + min + "/" + sec + "/" + gametime);
 
                                 savefilew.Close();
                                 savefile.Close();
@@ -803,7 +803,7 @@ namespace Rise_of_the_Dark
                                 FileStream savefile = new FileStream("savefile", FileMode.Append, FileAccess.Write);
                                 StreamWriter savefilew = new StreamWriter(savefile);
 
-                                savefilew.WriteLine(nam + "/" + level + "/" + min + "/" + sec + "/" + gametime);
+                                savefilew.WriteLine(nam.Replace("/", "") + "/" + level + "/" + min + "/" + sec + "/" + gametime);
 
                                 savefilew.Close();
                                 savefile.Close();
@@ -969,13 +969,14 @@ namespace Rise_of_the_Dark
         }
 
         /// <summary>
-        /// Resets the stopwatch fields only. minutenbereich is left as it is.
+        /// Resets the stopwatch fields and minutenbereich.
         /// </summary>
         private void gametimezurück()
         {
             min = 0;
             sec = 0;
             gametime = 0;
+            minutenbereich = false;
         }
 
         /// <summary>
@@ -1011,6 +1012,8 @@ namespace Rise_of_the_Dark
             level = 1;
             spielstart = false;
             shown = false;
+            pause = false;
+            pauseToolStripMenuItem.Text = "Pause";
 
             update.Stop();
         }
@@ -1060,8 +1063,7 @@ namespace Rise_of_the_Dark
                 bool done = false;
                 string[] estring = new string[20];
 
-                // Fields are by position: 0 name, 1 level, 2 min, 3 sec, 4 ticks. A name
-                // containing '/' shifts the fields after it.
+                // Fields are by position: 0 name, 1 level, 2 min, 3 sec, 4 ticks.
                 estring = contenzt[p].Split(trennzeichen);
 
                 input[0] = estring[0];

@@ -100,6 +100,10 @@ public class GameTests
             Assert.Equal("Level 2", form.Get<Label>("lb_lvl").Text);
             Assert.Equal(new Point(0, 37), form.Get<Point>("protagonist"));
             Assert.True(form.Get<Timer>("frames_tick").Enabled);
+
+            // '/' separates the fields, so it is kept out of the name.
+            Game.WithDialogs(() => form.MoveTo(320, 450), dialog => Name(dialog, "Bo/Cy"));
+            Assert.Equal("BoCy/2/0/0/0", File.ReadAllLines("savefile")[1]);
         }
     }
 
@@ -201,12 +205,18 @@ public class GameTests
         using (var form = Game.New())
         {
             form.StartGame();
+            form.Call("pauseToolStripMenuItem_Click");
             form.Call("zurückZumMenüToolStripMenuItem_Click");
             Assert.True(form.Get<GroupBox>("group_menue").Visible);
             Assert.False(form.Get<MenuStrip>("stripmenu").Visible);
             Assert.False(form.Get<PictureBox>("gamebox").Visible);
             Assert.False(form.Get<Timer>("frames_tick").Enabled);
             Assert.False(form.Get<Timer>("stoppuhr").Enabled);
+
+            // Left while paused, a new game still counts down and plays.
+            form.StartGame();
+            Assert.Equal("Level 1", form.Get<Label>("lb_lvl").Text);
+            Assert.Equal("Pause", form.Get<ToolStripMenuItem>("pauseToolStripMenuItem").Text);
         }
     }
 }
