@@ -19,7 +19,7 @@ namespace Rise_of_the_Dark
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(main));
             this.imageList1 = new System.Windows.Forms.ImageList(this.components);
             this.lb_copyright = new System.Windows.Forms.Label();
-            this.lb_bt_einstellugnen = new System.Windows.Forms.Label();
+            this.lb_bt_einstellungen = new System.Windows.Forms.Label();
             this.lb_bt_Spielstarten = new System.Windows.Forms.Label();
             this.lb_bt_highscore = new System.Windows.Forms.Label();
             this.group_menue = new System.Windows.Forms.GroupBox();
@@ -35,7 +35,7 @@ namespace Rise_of_the_Dark
             this.spielBeendenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.lb_menue_gametimer = new System.Windows.Forms.Label();
             this.lb_lvl = new System.Windows.Forms.Label();
-            this.menü_fabre = new System.Windows.Forms.ColorDialog();
+            this.menü_farbe = new System.Windows.Forms.ColorDialog();
             this.group_menue.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gamebox)).BeginInit();
             this.stripmenu.SuspendLayout();
@@ -59,21 +59,21 @@ namespace Rise_of_the_Dark
             this.lb_copyright.TabIndex = 0;
             this.lb_copyright.Text = "© Jonas Beispiel";
             // 
-            // lb_bt_einstellugnen
+            // lb_bt_einstellungen
             // 
-            this.lb_bt_einstellugnen.AutoSize = true;
-            this.lb_bt_einstellugnen.BackColor = System.Drawing.Color.Transparent;
-            this.lb_bt_einstellugnen.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.lb_bt_einstellugnen.Font = new System.Drawing.Font("Arial Narrow", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lb_bt_einstellugnen.ForeColor = System.Drawing.Color.Red;
-            this.lb_bt_einstellugnen.Location = new System.Drawing.Point(121, 107);
-            this.lb_bt_einstellugnen.Name = "lb_bt_einstellugnen";
-            this.lb_bt_einstellugnen.Size = new System.Drawing.Size(160, 31);
-            this.lb_bt_einstellugnen.TabIndex = 1;
-            this.lb_bt_einstellugnen.Text = "Einstellungen";
-            this.lb_bt_einstellugnen.Click += new System.EventHandler(this.lb_bt_einstellugnen_Click);
-            this.lb_bt_einstellugnen.MouseLeave += new System.EventHandler(this.einstellungen_leave);
-            this.lb_bt_einstellugnen.MouseMove += new System.Windows.Forms.MouseEventHandler(this.einstellungen_move);
+            this.lb_bt_einstellungen.AutoSize = true;
+            this.lb_bt_einstellungen.BackColor = System.Drawing.Color.Transparent;
+            this.lb_bt_einstellungen.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.lb_bt_einstellungen.Font = new System.Drawing.Font("Arial Narrow", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lb_bt_einstellungen.ForeColor = System.Drawing.Color.Red;
+            this.lb_bt_einstellungen.Location = new System.Drawing.Point(121, 107);
+            this.lb_bt_einstellungen.Name = "lb_bt_einstellungen";
+            this.lb_bt_einstellungen.Size = new System.Drawing.Size(160, 31);
+            this.lb_bt_einstellungen.TabIndex = 1;
+            this.lb_bt_einstellungen.Text = "Einstellungen";
+            this.lb_bt_einstellungen.Click += new System.EventHandler(this.lb_bt_einstellungen_Click);
+            this.lb_bt_einstellungen.MouseLeave += new System.EventHandler(this.einstellungen_leave);
+            this.lb_bt_einstellungen.MouseMove += new System.Windows.Forms.MouseEventHandler(this.einstellungen_move);
             // 
             // lb_bt_Spielstarten
             // 
@@ -113,7 +113,7 @@ namespace Rise_of_the_Dark
             this.group_menue.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
             this.group_menue.Controls.Add(this.lb_bt_beenden);
             this.group_menue.Controls.Add(this.lb_bt_Spielstarten);
-            this.group_menue.Controls.Add(this.lb_bt_einstellugnen);
+            this.group_menue.Controls.Add(this.lb_bt_einstellungen);
             this.group_menue.Controls.Add(this.lb_bt_highscore);
             this.group_menue.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.group_menue.ForeColor = System.Drawing.Color.Transparent;
@@ -247,11 +247,11 @@ namespace Rise_of_the_Dark
             this.lb_lvl.TabIndex = 8;
             this.lb_lvl.Text = "label1";
             // 
-            // menü_fabre
+            // menü_farbe
             // 
-            this.menü_fabre.AnyColor = true;
-            this.menü_fabre.ShowHelp = true;
-            this.menü_fabre.HelpRequest += new System.EventHandler(this.color_help);
+            this.menü_farbe.AnyColor = true;
+            this.menü_farbe.ShowHelp = true;
+            this.menü_farbe.HelpRequest += new System.EventHandler(this.color_help);
             // 
             // main
             // 
@@ -275,7 +275,7 @@ namespace Rise_of_the_Dark
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Rise of the Dark";
             this.Load += new System.EventHandler(this.main_Load);
-            this.Resize += new System.EventHandler(this.rezise);
+            this.Resize += new System.EventHandler(this.resize);
             this.group_menue.ResumeLayout(false);
             this.group_menue.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gamebox)).EndInit();
@@ -288,7 +288,7 @@ namespace Rise_of_the_Dark
 
         private System.Windows.Forms.ImageList imageList1;
         private System.Windows.Forms.Label lb_copyright;
-        private System.Windows.Forms.Label lb_bt_einstellugnen;
+        private System.Windows.Forms.Label lb_bt_einstellungen;
         private System.Windows.Forms.Label lb_bt_Spielstarten;
         private System.Windows.Forms.Label lb_bt_highscore;
         private System.Windows.Forms.GroupBox group_menue;
@@ -304,6 +304,6 @@ namespace Rise_of_the_Dark
         private System.Windows.Forms.ToolStripMenuItem zurückZumMenüToolStripMenuItem;
         private System.Windows.Forms.Label lb_bt_beenden;
         private System.Windows.Forms.Label lb_lvl;
-        private System.Windows.Forms.ColorDialog menü_fabre;
+        private System.Windows.Forms.ColorDialog menü_farbe;
     }
 }

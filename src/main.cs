@@ -84,17 +84,17 @@ namespace Rise_of_the_Dark
         }
         private void einstellungen_leave(object sender, EventArgs e)
         {
-            lb_bt_einstellugnen.ForeColor = lb_copyright.ForeColor;
+            lb_bt_einstellungen.ForeColor = lb_copyright.ForeColor;
         }
         private void einstellungen_move(object sender, MouseEventArgs e)
         {
             if (lb_copyright.ForeColor != Color.Yellow)
             {
-                lb_bt_einstellugnen.ForeColor = Color.Yellow;
+                lb_bt_einstellungen.ForeColor = Color.Yellow;
             }
             else
             {
-                lb_bt_einstellugnen.ForeColor = Color.Red;
+                lb_bt_einstellungen.ForeColor = Color.Red;
             }
         }
 
@@ -114,7 +114,7 @@ namespace Rise_of_the_Dark
 
         private void lb_bt_highscore_Click(object sender, EventArgs e)
         {
-            showhighsore();
+            showhighscore();
 
         }
 
@@ -122,23 +122,23 @@ namespace Rise_of_the_Dark
         /// The dialog opens on the current colour. On OK every menu and HUD text takes the new
         /// colour, including lb_copyright, which the hover handlers read as the stored menu colour.
         /// </summary>
-        private void lb_bt_einstellugnen_Click(object sender, EventArgs e)
+        private void lb_bt_einstellungen_Click(object sender, EventArgs e)
         {
-            menü_fabre.Color = lb_menue_gametimer.ForeColor;
-            if (menü_fabre.ShowDialog() == DialogResult.OK)
+            menü_farbe.Color = lb_menue_gametimer.ForeColor;
+            if (menü_farbe.ShowDialog() == DialogResult.OK)
             {
-                lb_menue_gametimer.ForeColor = menü_fabre.Color;
-                lb_lvl.ForeColor = menü_fabre.Color;
-                spielBeendenToolStripMenuItem.ForeColor = menü_fabre.Color;
-                zurückZumMenüToolStripMenuItem.ForeColor = menü_fabre.Color;
-                pauseToolStripMenuItem.ForeColor = menü_fabre.Color;
-                lb_bt_beenden.ForeColor = menü_fabre.Color;
+                lb_menue_gametimer.ForeColor = menü_farbe.Color;
+                lb_lvl.ForeColor = menü_farbe.Color;
+                spielBeendenToolStripMenuItem.ForeColor = menü_farbe.Color;
+                zurückZumMenüToolStripMenuItem.ForeColor = menü_farbe.Color;
+                pauseToolStripMenuItem.ForeColor = menü_farbe.Color;
+                lb_bt_beenden.ForeColor = menü_farbe.Color;
 
-                lb_bt_einstellugnen.ForeColor = menü_fabre.Color;
-                lb_bt_Spielstarten.ForeColor = menü_fabre.Color;
-                lb_bt_highscore.ForeColor =menü_fabre. Color;
-                lb_copyright.ForeColor = menü_fabre.Color;
-                lb_startscreen.ForeColor = menü_fabre.Color;
+                lb_bt_einstellungen.ForeColor = menü_farbe.Color;
+                lb_bt_Spielstarten.ForeColor = menü_farbe.Color;
+                lb_bt_highscore.ForeColor = menü_farbe.Color;
+                lb_copyright.ForeColor = menü_farbe.Color;
+                lb_startscreen.ForeColor = menü_farbe.Color;
 
             }
         }
@@ -341,7 +341,7 @@ namespace Rise_of_the_Dark
         /// <summary>
         /// The play area follows the form size so clicks and drawing cover the whole client area.
         /// </summary>
-        private void rezise(object sender, EventArgs e)
+        private void resize(object sender, EventArgs e)
         {
             gamebox.Size = this.Size;
         }
@@ -495,7 +495,7 @@ namespace Rise_of_the_Dark
                                 }
                                 // "savefile" is relative to the working directory. Append mode
                                 // creates it on first use. One line per finished level in the form
-                                // name/level/min/sec/gametime, which showhighsore splits on '/' in
+                                // name/level/min/sec/gametime, which showhighscore splits on '/' in
                                 // exactly this order, so '/' is taken out of the name.
                                 FileStream savefile = new FileStream("savefile", FileMode.Append, FileAccess.Write);
                                 StreamWriter savefilew = new StreamWriter(savefile);
@@ -1028,7 +1028,7 @@ namespace Rise_of_the_Dark
         /// first, then by min, sec and ticks, lowest first. Slots that are still empty accept any
         /// entry.
         /// </summary>
-        private void showhighsore()
+        private void showhighscore()
         {
           // Any exception is swallowed, including a missing file or a line without five
           // '/'-separated fields, so in that case no list is shown at all.
@@ -1043,15 +1043,15 @@ namespace Rise_of_the_Dark
             StreamReader savefile = new StreamReader("savefile");
             string line = savefile.ReadLine();
             // Every line is held in this fixed-size array, which takes 9,999,999 lines.
-            string[] contenzt = new string[9999999];
+            string[] content = new string[9999999];
 
-            contenzt[0] = line;
+            content[0] = line;
 
             int i = 1;
 
             while (line != null)
             {
-                line = savefile.ReadLine(); if (line != null) { contenzt[i] = line; i++; }
+                line = savefile.ReadLine(); if (line != null) { content[i] = line; i++; }
             }
             savefile.Close();
 
@@ -1064,7 +1064,7 @@ namespace Rise_of_the_Dark
                 string[] estring = new string[20];
 
                 // Fields are by position: 0 name, 1 level, 2 min, 3 sec, 4 ticks.
-                estring = contenzt[p].Split(trennzeichen);
+                estring = content[p].Split(trennzeichen);
 
                 input[0] = estring[0];
                 input[1] = estring[1];

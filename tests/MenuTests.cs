@@ -14,7 +14,7 @@ public class MenuTests
             Assert.Equal("Rise of the Dark", form.Text);
             Assert.Equal("Spiel starten", form.Get<Label>("lb_bt_Spielstarten").Text);
             Assert.Equal("Highscore", form.Get<Label>("lb_bt_highscore").Text);
-            Assert.Equal("Einstellungen", form.Get<Label>("lb_bt_einstellugnen").Text);
+            Assert.Equal("Einstellungen", form.Get<Label>("lb_bt_einstellungen").Text);
             Assert.Equal("Beenden", form.Get<Label>("lb_bt_beenden").Text);
             Assert.StartsWith("©", form.Get<Label>("lb_copyright").Text);
             Assert.True(form.Get<GroupBox>("group_menue").Visible);
@@ -31,7 +31,7 @@ public class MenuTests
         {
             var hover = new[,] { { "spielstarten_move", "spielstarten_leave", "lb_bt_Spielstarten" },
                 { "highscore_move", "highscore_leave", "lb_bt_highscore" },
-                { "einstellungen_move", "einstellungen_leave", "lb_bt_einstellugnen" },
+                { "einstellungen_move", "einstellungen_leave", "lb_bt_einstellungen" },
                 { "Beenden_move", "Beenden_leave", "lb_bt_beenden" } };
             for (int i = 0; i < 4; i++)
             {
@@ -78,23 +78,23 @@ public class MenuTests
         {
             Color opened = Color.Empty;
             string help = null;
-            var captions = Game.WithDialogs(() => form.Call("lb_bt_einstellugnen_Click"),
+            var captions = Game.WithDialogs(() => form.Call("lb_bt_einstellungen_Click"),
                 dialog =>
                 {
-                    opened = form.Get<ColorDialog>("menü_fabre").Color;
+                    opened = form.Get<ColorDialog>("menü_farbe").Color;
                     dialog.BeginInvoke((Action)(() => dialog.Find<Button>("Help").PerformClick()));
                 },
                 box => { help = Game.MessageText(box); box.Close(); },
                 dialog =>
                 {
-                    form.Get<ColorDialog>("menü_fabre").Color = Color.Blue;
+                    form.Get<ColorDialog>("menü_farbe").Color = Color.Blue;
                     dialog.Find<Button>("OK").PerformClick();
                 });
 
             Assert.Equal(new[] { "Color", "Hilfe", "Color" }, captions);
             Assert.Equal(Color.Red, opened);
             Assert.StartsWith("Hier hast du die möglickeit deine Schriftfarbe zu wählen.", help);
-            foreach (var label in new[] { "lb_menue_gametimer", "lb_lvl", "lb_bt_beenden", "lb_bt_einstellugnen",
+            foreach (var label in new[] { "lb_menue_gametimer", "lb_lvl", "lb_bt_beenden", "lb_bt_einstellungen",
                 "lb_bt_Spielstarten", "lb_bt_highscore", "lb_copyright", "lb_startscreen" })
             {
                 Assert.Equal(Color.Blue, form.Get<Label>(label).ForeColor);
