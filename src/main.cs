@@ -357,65 +357,65 @@ namespace Rise_of_the_Dark
             {
                 if (win == false)
                 {
-                    bool movec = false;
+                    bool moved = false;
                     // Each axis steps 7 px toward the target and, if it is still not there, 1 px
-                    // more, so up to 8 px per tick. Example: from X 0 to target 20 gives 8, then
-                    // 16, then 20, because at 16 the 7 px step overshoots to 23 and the 1 px step
-                    // then lands at 22, then 21, then 20 on the following ticks.
+                    // more, so up to 8 px per tick. Example: from X 0 to target 20 gives 8, 16,
+                    // then 17, 18, 19, 20: within 7 px of the target the 7 px step overshoots,
+                    // the opposite test steps it back, and only the 1 px step remains.
                     if (protagonist.X != target.X)
                     {
                         if (target.X > protagonist.X)
                         {
-                            protagonist.X += 7; movec = true;
+                            protagonist.X += 7; moved = true;
                         }
                         if (target.X < protagonist.X)
                         {
-                            protagonist.X -= 7; movec = true;
+                            protagonist.X -= 7; moved = true;
                         }
                         if (protagonist.X != target.X)
                         {
-                            if (movec == true)
+                            if (moved == true)
                             {
                                 if (target.X > protagonist.X)
                                 {
-                                    protagonist.X += 1; movec = true;
+                                    protagonist.X += 1; moved = true;
                                 }
                                 if (target.X < protagonist.X)
                                 {
-                                    protagonist.X -= 1; movec = true;
+                                    protagonist.X -= 1; moved = true;
                                 }
-                                // movec is cleared so the extra 1 px step only follows a 7 px step
+                                // moved is cleared so the extra 1 px step only follows a 7 px step
                                 // made in the same axis block.
-                                movec = false;
+                                moved = false;
                             }
                         }
                     }
 
-                    // Y uses the same 7 + 1 px rule. It shares movec with X only through the reset
+                    // Y uses the same 7 + 1 px rule. It shares moved with X only through the reset
                     // above.
                     if (protagonist.Y != target.Y)
                     {
                         if (target.Y > protagonist.Y)
                         {
-                            protagonist.Y += 7; movec = true;
+                            protagonist.Y += 7; moved = true;
                         }
                         if (target.Y < protagonist.Y)
                         {
-                            protagonist.Y -= 7; movec = true;
+                            protagonist.Y -= 7; moved = true;
                         }
                         if (protagonist.Y != target.Y)
                         {
-                            if (movec == true)
+                            if (moved == true)
                             {
                                 if (target.Y > protagonist.Y)
                                 {
-                                    protagonist.Y += 1; movec = true;
+                                    protagonist.Y += 1; moved = true;
                                 }
                                 if (target.Y < protagonist.Y)
                                 {
-                                    protagonist.Y -= 1; movec = true;
+                                    protagonist.Y -= 1; moved = true;
                                 }
-                                movec = false;
+                                moved = false;
                             }
                         }
                     }
@@ -916,19 +916,19 @@ namespace Rise_of_the_Dark
           }
 
         /// <summary>
-        /// `a` marks that this click just paused, so the second test does not undo it in the same
-        /// call. Each click flips between pause and resume.
+        /// `just_paused` marks that this click just paused, so the second test does not undo it in
+        /// the same call. Each click flips between pause and resume.
         /// </summary>
         private void pauseToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            bool a = false;
+            bool just_paused = false;
             if (!pause)
             {
                 pause = true;
                 pauseToolStripMenuItem.Text = "Weiter";
-                a = true;
+                just_paused = true;
             }
-            if (pause == true && a == false)
+            if (pause == true && just_paused == false)
             {
                 pauseToolStripMenuItem.Text = "Pause";
                 pause = false;
@@ -1061,16 +1061,15 @@ namespace Rise_of_the_Dark
             for (int p = 0; p < i; p++)
             {
                 bool done = false;
-                string[] estring = new string[20];
 
                 // Fields are by position: 0 name, 1 level, 2 min, 3 sec, 4 ticks.
-                estring = content[p].Split(trennzeichen);
+                string[] felder = content[p].Split(trennzeichen);
 
-                input[0] = estring[0];
-                input[1] = estring[1];
-                input[2] = estring[2];
-                input[3] = estring[3];
-                input[4] = estring[4];
+                input[0] = felder[0];
+                input[1] = felder[1];
+                input[2] = felder[2];
+                input[3] = felder[3];
+                input[4] = felder[4];
 
                 // Convert.ToInt32 turns a null string into 0, so empty slots compare as level 0.
                 // The null checks let an entry into an empty slot.
